@@ -4,3 +4,7 @@ internal delegate EventBase EventGen();
 /// serve as one.
 /// </summary>
 internal delegate int QuestionGen(PrimeNumbers prime, MessageGenerator msgGen) ;
+
+public class EventBase
+{
+}
