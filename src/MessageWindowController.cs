@@ -26,6 +26,6 @@ public class MessageWindowController : MonoBehaviour
     public void SetMessage(string msg)
     {
         // Needs _textMessage assigned in the Inspector.
-        _textMessage.GetText(msg);
+        _textMessage.SetText(msg);
     }
 }

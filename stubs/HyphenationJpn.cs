@@ -3,7 +3,7 @@ public class HyphenationJpn
 {
     public string text;
 
-    public void GetText(string msg)
+    public void SetText(string msg)
     {
         text = msg;
     }
